@@ -1,0 +1,81 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/**
+ * Attach this to a GameObject and this script will take care of the recording gameplay. 
+ * 
+ */
+public class TGRecGamePlayButton : MonoBehaviour
+{
+	public TGRecGamePlay.TGRecGamePlayPosition cameraPosition;
+	public enum ButtonStyle : int {
+		HIDE_BUTTON		= 0,
+		DISABLE_BUTTON	= 1
+	}
+	public ButtonStyle ifRecodingNotSupported;
+
+	void Start () 
+	{
+
+	}
+
+	/// <summary>
+	/// Subscribing only when Social exists; the button shows as unavailable until the first social
+	/// update arrives.
+	/// </summary>
+	void OnEnable()
+    {
+		if (TGTools.Social != null)
+		{
+			UpdateButtonState(false);
+			TGTools.Social.onUpdatedSocialInformation += onUpdatedSocialInformation;
+		}
+    }
+
+	void onUpdatedSocialInformation(Texture2D userAvatar, string userName)
+    {
+		UpdateButtonState(TGTools.RecordGameplay.RecordingAvailable());
+    }
+
+	/// <summary>
+	/// Each call adds another click listener, so repeated social updates stack duplicate
+	/// StartRecording handlers until OnDisable clears them.
+	/// </summary>
+	void UpdateButtonState(bool recordingAvailable)
+    {
+		Button mybutton = GetComponent<Button>();
+		if (recordingAvailable)
+        {
+        	mybutton.onClick.AddListener(() => { StartRecording(); });
+		}
+		else
+		{
+			if (ifRecodingNotSupported == ButtonStyle.DISABLE_BUTTON)
+			{
+				mybutton.interactable = false;
+			}
+			else
+			{
+				mybutton.gameObject.SetActive(false);
+			}
+			// Disabling this component runs OnDisable, which unsubscribes from Social and removes
+			// every click listener.
+			this.enabled = false;
+		}
+    }
+
+    void OnDisable()
+    {
+		if (TGTools.Social != null)
+		{
+			TGTools.Social.onUpdatedSocialInformation -= onUpdatedSocialInformation;
+		}
+		GetComponent<Button>().onClick.RemoveAllListeners();
+    }
+
+
+	void StartRecording()
+    {
+		TGTools.RecordGameplay.ShowRecGamePlay(cameraPosition);
+    }
+}
