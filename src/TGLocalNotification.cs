@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/**
+ * Local notifications integration script.
+ * 
+ */
+public class TGLocalNotification : MonoBehaviour
+{
+}
