@@ -15,8 +15,7 @@ namespace Stubs
 		// A fresh engine and fresh services; PlayerPrefs stay, as a device keeps them between runs.
 		public static void Reset()
 		{
-			foreach (GameObject gameObject in Engine.liveObjects.ToArray()) gameObject.destroyed = true;
-			Engine.liveObjects.Clear();
+			foreach (GameObject gameObject in Engine.liveObjects.ToArray()) gameObject.MarkDestroyed();
 			Engine.invocations.Clear();
 			Engine.gameTime = 0;
 			Engine.pendingScene = null;

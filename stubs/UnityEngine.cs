@@ -116,8 +116,13 @@ namespace UnityEngine
 			{
 				if (behaviour.awoken) Engine.Send(behaviour, "OnDestroy");
 			}
+			MarkDestroyed();
+		}
+
+		internal void MarkDestroyed()
+		{
 			destroyed = true;
-			foreach (Component component in held) component.destroyed = true;
+			foreach (Component component in components) component.destroyed = true;
 			Engine.liveObjects.Remove(this);
 		}
 

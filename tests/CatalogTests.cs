@@ -7,8 +7,6 @@ using Xunit;
 /// </summary>
 public class CatalogTests : GameTest
 {
-	static TGInAppPurchase Entry(string bundle) { return TGInApps.getTGInAppPurchase(bundle); }
-
 	[Fact]
 	public void LookupGivesTheEntryOrNullAndTheFreeBuildOwnsOnlyTheBeechcraftPack()
 	{

@@ -13,18 +13,32 @@ using Xunit;
 /// </summary>
 public abstract class GameTest : IDisposable
 {
-	static readonly bool[] ownedAsShipped = TGInApps.INAPPS.Select(p => p.purchased).ToArray();
+	static readonly TGInAppPurchase[] asShipped = TGInApps.INAPPS
+		.Select(p => new TGInAppPurchase { title = p.title, description = p.description, purchased = p.purchased }).ToArray();
 	readonly TextWriter console = Console.Out;
-	protected readonly StringWriter log = new StringWriter();
+	readonly StringWriter log = new StringWriter();
 
 	protected GameTest()
 	{
 		Stubs.Host.Reset();
 		PlayerPrefs.DeleteAll();
 		TGBuildConfig.BUILD_PLATFORM = TGPlatformTarget.Android_GooglePlay;
-		for (int i = 0; i < ownedAsShipped.Length; i++) TGInApps.INAPPS[i].purchased = ownedAsShipped[i];
+		for (int i = 0; i < asShipped.Length; i++)
+		{
+			TGInApps.INAPPS[i].title = asShipped[i].title;
+			TGInApps.INAPPS[i].description = asShipped[i].description;
+			TGInApps.INAPPS[i].purchased = asShipped[i].purchased;
+			TGInApps.INAPPS[i].priceString = null;
+		}
 		Console.SetOut(log);
 	}
 
 	public void Dispose() { Console.SetOut(console); }
+
+	protected static TGInAppPurchase Entry(string bundle) { return TGInApps.getTGInAppPurchase(bundle); }
+
+	// A typed command of the example.
+	protected static string Run(string command) { return ExampleGame.Run(command); }
+
+	protected string Log { get { return log.ToString(); } }
 }
