@@ -38,14 +38,17 @@ public class TGRecGamePlayButton : MonoBehaviour
     }
 
 	/// <summary>
-	/// Each call adds another click listener, so repeated social updates stack duplicate
-	/// StartRecording handlers until OnDisable clears them.
+	/// When recording is available the button is shown and interactable, and each call replaces
+	/// its click listener, so repeated social updates leave one StartRecording handler.
 	/// </summary>
 	void UpdateButtonState(bool recordingAvailable)
     {
 		Button mybutton = GetComponent<Button>();
 		if (recordingAvailable)
         {
+			mybutton.gameObject.SetActive(true);
+			mybutton.interactable = true;
+			mybutton.onClick.RemoveAllListeners();
         	mybutton.onClick.AddListener(() => { StartRecording(); });
 		}
 		else

@@ -117,9 +117,11 @@ public class TGSocial : MonoBehaviour
                     {  
                 if (result == CommonStatusCodes.Success || result == CommonStatusCodes.SuccessCached)
                 {     
-                    // Only the platform's stat above 0.5 sets the flag; nothing here writes it
-                    // back to PlayerPrefs.
+                    // Only the platform's stat above 0.5 sets the flag, kept in PlayerPrefs for
+                    // the next start.
                     spendProbability = (stats.SpendProbability > 0.5f);
+                    PlayerPrefs.SetInt("TGSOCIAL_SPEND_PROBABILITY", spendProbability ? 1 : 0);
+                    PlayerPrefs.Save();
                 }
             });	
         }

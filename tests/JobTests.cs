@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using AdNetwork;
+using GameplayRecorder;
 using Stubs;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -244,5 +245,49 @@ public class JobTests : GameTest
 		Assert.DoesNotContain("[PLAY GAMES] Leaderboard", Log);
 		Run("leaderboard");
 		Assert.Contains("[PLAY GAMES] Leaderboard gplay_default_high_score:", Log);
+	}
+
+	[Fact]
+	public void TheSpendProbabilityOfTheStatsIsKeptForTheNextStart()
+	{
+		ExampleGame.Start("Ana");
+		Host.SetPlayer(ExampleGame.PlayerId("Ana"), "Ana", 0.8f);
+		Run("wait 4");
+		Assert.True(TGTools.Social.spendProbability);
+		ExampleGame.Start(null);
+		Run("wait 0.1");
+		Assert.True(TGTools.Social.spendProbability);
+
+		ExampleGame.Start("Ana");
+		Host.SetPlayer(ExampleGame.PlayerId("Ana"), "Ana", 0.5f);
+		Run("wait 4");
+		ExampleGame.Start(null);
+		Run("wait 0.1");
+		Assert.False(TGTools.Social.spendProbability);
+	}
+
+	[Fact]
+	public void AfterSignInOneRecordClickStartsOneRecording()
+	{
+		ExampleGame.Start("Ana");
+		Assert.Equal("The record button is disabled: no click.", Run("record"));
+		Run("wait 4");
+		Assert.EndsWith("record button active, interactable", Run("show"));
+		Run("record");
+		Assert.Equal(1, Recorder.RecordingsStarted);
+		Assert.Contains("BOTTOM_RIGHT", Log);
+	}
+
+	[Fact]
+	public void ARecordButtonHiddenWhileRecordingIsUnavailableShowsOnSignIn()
+	{
+		ExampleGame.Start("Ana");
+		TGRecGamePlayButton recordGamePlay = ExampleGame.RecordButton.GetComponent<TGRecGamePlayButton>();
+		recordGamePlay.ifRecodingNotSupported = TGRecGamePlayButton.ButtonStyle.HIDE_BUTTON;
+		recordGamePlay.enabled = true;
+		Assert.Equal("The record button is hidden: no click.", Run("record"));
+		Run("wait 4");
+		Run("record");
+		Assert.Equal(1, Recorder.RecordingsStarted);
 	}
 }
