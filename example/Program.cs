@@ -34,8 +34,8 @@ public static class ExampleGame
 	public static string PlayerId(string name) { return "player_" + name.ToLowerInvariant(); }
 
 	/// <summary>
-	/// Starts the game as the engine would, with that player on this device (none when null), and
-	/// loads the first scene, "Menu".
+	/// Starts the game as the engine would, with that player on this device (none when null), loads
+	/// the first scene, "Menu", and runs its first frame, where the scene's Start methods run.
 	/// </summary>
 	public static void Start(string playerName)
 	{
@@ -46,6 +46,7 @@ public static class ExampleGame
 		Host.RegisterScene("Menu", BuildMenu);
 		Host.RegisterScene("Game", () => { });
 		SceneManager.LoadScene("Menu");
+		Host.RunFrames(Host.FrameStep);
 	}
 
 	static void RegisterToolsPrefab()

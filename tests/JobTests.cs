@@ -19,7 +19,6 @@ public class JobTests : GameTest
 	public void OpeningTheStoreBringsPricesAndTheCurrencyToTheCatalog()
 	{
 		ExampleGame.Start("Ana");
-		Run("wait 0.1");
 		Assert.Equal("Airbus A380-700: $6.99, not owned", Run("item a380_700"));
 		Assert.Equal(6.99f, Entry("a380_700").price);
 		Assert.Equal("USD", TGTools.Billing.isoCurrencySymbol);
@@ -35,7 +34,6 @@ public class JobTests : GameTest
 		try
 		{
 			ExampleGame.Start("Ana");
-			Run("wait 0.1");
 		}
 		finally
 		{
@@ -52,7 +50,6 @@ public class JobTests : GameTest
 	public void AStoreThatTakesNoPaymentGrantsNothingAndAPaidPurchaseIsGranted()
 	{
 		ExampleGame.Start("Ana");
-		Run("wait 0.1");
 		Run("buy packairbus");
 		Assert.Contains("Purchase failed: ", Log);
 		Assert.False(Entry("packairbus").purchased);
@@ -69,7 +66,6 @@ public class JobTests : GameTest
 	public void RestoringGrantsAgainWhatWasBought()
 	{
 		ExampleGame.Start("Ana");
-		Run("wait 0.1");
 		Host.LetStoreTakePayment();
 		Run("buy packboeing");
 		Entry("packboeing").purchased = false;
@@ -255,14 +251,12 @@ public class JobTests : GameTest
 		Run("wait 4");
 		Assert.True(TGTools.Social.spendProbability);
 		ExampleGame.Start(null);
-		Run("wait 0.1");
 		Assert.True(TGTools.Social.spendProbability);
 
 		ExampleGame.Start("Ana");
 		Host.SetPlayer(ExampleGame.PlayerId("Ana"), "Ana", 0.5f);
 		Run("wait 4");
 		ExampleGame.Start(null);
-		Run("wait 0.1");
 		Assert.False(TGTools.Social.spendProbability);
 	}
 
