@@ -20,14 +20,15 @@ public class TGRecGamePlayButton : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Subscribing only when Social exists; the button shows as unavailable until the first social
-	/// update arrives.
+	/// Subscribing only when Social exists; the button shows whether recording is available now, and
+	/// again at each social update. The subscription comes after UpdateButtonState may disable this
+	/// component, so it keeps hearing updates; OnDestroy removes it.
 	/// </summary>
 	void OnEnable()
     {
 		if (TGTools.Social != null)
 		{
-			UpdateButtonState(false);
+			UpdateButtonState(TGTools.RecordGameplay.RecordingAvailable());
 			TGTools.Social.onUpdatedSocialInformation += onUpdatedSocialInformation;
 		}
     }
@@ -69,11 +70,16 @@ public class TGRecGamePlayButton : MonoBehaviour
 
     void OnDisable()
     {
-		if (TGTools.Social != null)
+		if (FindObjectOfType<TGTools>() != null && TGTools.Social != null)
 		{
 			TGTools.Social.onUpdatedSocialInformation -= onUpdatedSocialInformation;
 		}
 		GetComponent<Button>().onClick.RemoveAllListeners();
+    }
+
+    void OnDestroy()
+    {
+		OnDisable();
     }
 
 

@@ -52,7 +52,7 @@ public class TGSocial : MonoBehaviour
 			TGSocialScore score = new TGSocialScore();
 			score.score_formatted = "Login";
 			score.score_number = 0;
-			score.date = DateTime.Now.ToString("yyyy-MM-dd\\THH:mm:ss\\Z");
+			score.date = DateTime.UtcNow.ToString("yyyy-MM-dd\\THH:mm:ss\\Z");
 			score.rank = int.MaxValue;
 			score.userID = GetUserName();
 			score.userImage = GetUserAvatar();
@@ -325,7 +325,7 @@ public class TGSocial : MonoBehaviour
     /// <summary>
     /// Two passes per board: first the local user's rank, then a window of maxLoadedScores centred
     /// on it. With rank 40 and 20 scores, the range starts at 30, and a negative start is clamped
-    /// to 0.
+    /// to 0; a local user with no score yet gets the window from the top, and no entry of its own.
     /// </summary>
     public void LoadScoreTable()
     {
@@ -353,7 +353,7 @@ public class TGSocial : MonoBehaviour
                              ILeaderboard leaderboard = Social.CreateLeaderboard();
 							 leaderboard.id = lbID;
         					 leaderboard.range = new Range(
-							     Mathf.Clamp(myLeaderboard.localUserScore.rank - leaderBoardData.maxLoadedScores / 2, 0, int.MaxValue),
+							     Mathf.Clamp((myLeaderboard.localUserScore == null ? 0 : myLeaderboard.localUserScore.rank) - leaderBoardData.maxLoadedScores / 2, 0, int.MaxValue),
 								 leaderBoardData.maxLoadedScores);
         					 leaderboard.timeScope = TimeScope.AllTime;
         					 leaderboard.userScope = UserScope.Global;
@@ -366,7 +366,8 @@ public class TGSocial : MonoBehaviour
 						     			// the local user goes first and is skipped in the list so
 						     			// it appears only once.
 						     			allScores[leaderBoardData.leaderBoardID].Clear();
-						     			AddScoreToLeaderboard(leaderBoardData.leaderBoardID, leaderboard.localUserScore);
+						     			if (leaderboard.localUserScore != null)
+						     				AddScoreToLeaderboard(leaderBoardData.leaderBoardID, leaderboard.localUserScore);
                                        	foreach (IScore score in leaderboard.scores)
                                        	{
 							 				if (score.userID != Social.localUser.id)

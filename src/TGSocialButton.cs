@@ -56,15 +56,14 @@ public class TGSocialButton : MonoBehaviour
 		if (uavatar != null){
 			userAvatar.texture = uavatar;}
 		
-		// This tests the label's current text, not uname, so a label that starts out blank is
-		// never filled.
-		if (userName.text != null && userName.text.Trim().Length > 0){
+		if (uname != null && uname.Trim().Length > 0){
 			userName.text = uname;}
     }
 
     void OnDestroy()
     {
-		if (TGTools.Social != null)
+		// FindObjectOfType, unlike TGTools.Instance, makes no new TGTools when it is already gone.
+		if (FindObjectOfType<TGTools>() != null && TGTools.Social != null)
 		{
 			TGTools.Social.onUpdatedSocialInformation -= TGSocial_OnUpdatedSocialInformation;
 			TGTools.Social.onUpdatedLeaderboardInformation -= TGSocial_OnUpdatedLeaderboardInformation;

@@ -158,7 +158,7 @@ namespace GooglePlayGames
 		public void SetUserFilter(string[] userIDs) { userFilter = userIDs; }
 
 		// Those in the user filter where one is set, else the ranks from range.from for range.count;
-		// answers false where the signed-in player has no score on the board.
+		// a load succeeds with no localUserScore where the signed-in player has no score on the board.
 		public void LoadScores(Action<bool> callback)
 		{
 			PlayGamesScore[] ranked = PlayGamesServer.Ranked(id);
@@ -166,7 +166,7 @@ namespace GooglePlayGames
 			scores = ranked.Where(s => userFilter != null
 				? userFilter.Contains(s.userID)
 				: s.rank >= range.from && s.rank < range.from + range.count).ToArray();
-			callback(localUserScore != null);
+			callback(true);
 		}
 	}
 }

@@ -7,6 +7,7 @@ using GameplayRecorder;
 using Stubs;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
@@ -203,13 +204,15 @@ public class JobTests : GameTest
 	{
 		ExampleGame.Start("Ana");
 		Run("rival Bob 500");
-		Run("wait 4");
+		Run("wait 6");
+		// Before her first score the table holds the others, and her own score stays blank.
+		Assert.Contains("#1 Bob = 500", Log);
+		Assert.Contains("score \"\"", Run("show"));
 		Run("score 300");
 		Run("wait 3");
-		Assert.DoesNotContain("SCORES:", Log);
+		Assert.Contains("score \"\"", Run("show"));
 		Run("wait 1");
 		Assert.Contains("score \"Score: 300 #2\"", Run("show"));
-		Assert.Contains("#1 Bob = 500", Log);
 	}
 
 	[Fact]
@@ -282,6 +285,20 @@ public class JobTests : GameTest
 		Assert.Equal("The record button is hidden: no click.", Run("record"));
 		Run("wait 4");
 		Run("record");
+		Assert.Equal(1, Recorder.RecordingsStarted);
+	}
+
+	[Fact]
+	public void ARecordButtonLeftBeforeSignInHearsNoMoreUpdatesAndTheNextOneIsReadyAtOnce()
+	{
+		ExampleGame.Start("Ana");
+		Button left = ExampleGame.RecordButton;
+		Run("scene Game");
+		Run("wait 4");
+		Assert.False(left.interactable);
+		Run("scene Menu");
+		Run("wait 0.1");
+		Assert.Equal(string.Empty, Run("record"));
 		Assert.Equal(1, Recorder.RecordingsStarted);
 	}
 }
