@@ -64,6 +64,7 @@ public class TGRecGamePlayButton : MonoBehaviour
 			}
 			// Disabling this component runs OnDisable, which unsubscribes from Social and removes
 			// every click listener.
+			// From OnEnable this runs before the subscription, which stays.
 			this.enabled = false;
 		}
     }
