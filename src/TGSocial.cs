@@ -270,7 +270,7 @@ public class TGSocial : MonoBehaviour
 
 	/// <summary>
 	/// Returns an empty string when no config entry matches the ID or the platform has no case. On
-	/// iOS, BUILD_TYPE 0 selects the free board and any other value the paid one.
+	/// iOS, the Free build selects the free board and any other build the paid one.
 	/// </summary>
 	public static string GetPlatformLeaderBoardID(TGLeaderBoardID leaderBoardID)
 	{
@@ -283,7 +283,7 @@ public class TGSocial : MonoBehaviour
 				{
 					case TGPlatformTarget.Android_GooglePlay: leaderBoardToReturn = data.gPlayLeaderBoard; break;
 					case TGPlatformTarget.Apple_iOS: 
-					if (TGBuildConfig.BUILD_TYPE == 0) leaderBoardToReturn = data.iOSFreeLeaderBoard;
+					if (TGBuildConfig.BUILD_TYPE == TGBuildType.Free) leaderBoardToReturn = data.iOSFreeLeaderBoard;
 					else leaderBoardToReturn = data.iOSPaidLeaderBoard;
 					break;
 					case TGPlatformTarget.Apple_MacOSX: leaderBoardToReturn = data.macOSLeaderBoard; break;
