@@ -396,9 +396,9 @@ public class TGSocial : MonoBehaviour
                 	{
 			    		foreach (IUserProfile profile in profiles)
 						{
-							foreach(TGLeaderBoardID leaderBoardData in Enum.GetValues(typeof(TGLeaderBoardID)))
+							foreach(TGLeaderBoardID leaderBoardID in Enum.GetValues(typeof(TGLeaderBoardID)))
 			    			{
-				    			foreach (TGSocialScore score in allScores[leaderBoardData])
+				    			foreach (TGSocialScore score in allScores[leaderBoardID])
 								{
 									if (score.userID == profile.id)
 									{
