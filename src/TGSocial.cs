@@ -332,8 +332,7 @@ public class TGSocial : MonoBehaviour
         if (Social.localUser.authenticated)
         {
 			allUsers = new List<string>();
-			TGLeaderBoardData[] leaderBoards = TGLeaderBoardConfig.LEADERBOARDS;
-			foreach(TGLeaderBoardData leaderBoardData in leaderBoards)
+			foreach(TGLeaderBoardData leaderBoardData in TGLeaderBoardConfig.LEADERBOARDS)
 			{
 				// Cancelling before each board and scheduling after each load means one LoadUsers
 				// runs 1.5 s after the last board finishes.

@@ -38,8 +38,7 @@ public class TGUnibill : MonoBehaviour
 			{
 				// Parsing the price's string form depends on the current culture's decimal
 				// separator and throws if the format doesn't match.
-				var price = item.priceInLocalCurrency.ToString();
-				var priceFloat = float.Parse(price);
+				var priceFloat = float.Parse(item.priceInLocalCurrency.ToString());
 				// Only the text after the last dot is kept; for example, "com.x.coins" gives
 				// "coins", which is the key shared with TGInApps.
 				string[] bundleSplit = item.Id.Split('.');
