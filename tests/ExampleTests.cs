@@ -11,10 +11,10 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// One test a job of the game, started from the example as a user would, then the rules and error
-/// paths those jobs rest on.
+/// The game's parts, each started from the example as a user would, then the rules and error
+/// paths they rest on.
 /// </summary>
-public class JobTests : GameTest
+public class ExampleTests : GameTest
 {
 	[Fact]
 	public void OpeningTheStoreBringsPricesAndTheCurrencyToTheCatalog()
